@@ -1,0 +1,44 @@
+namespace renrono.QuickBooksDataExporter {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
+    public enum ItemsChoiceType84 {
+
+        /// <remarks/>
+        AccountFilter,
+
+        /// <remarks/>
+        CurrencyFilter,
+
+        /// <remarks/>
+        EntityFilter,
+
+        /// <remarks/>
+        MaxReturned,
+
+        /// <remarks/>
+        ModifiedDateRangeFilter,
+
+        /// <remarks/>
+        RefNumber,
+
+        /// <remarks/>
+        RefNumberCaseSensitive,
+
+        /// <remarks/>
+        RefNumberFilter,
+
+        /// <remarks/>
+        RefNumberRangeFilter,
+
+        /// <remarks/>
+        TxnDateRangeFilter,
+
+        /// <remarks/>
+        TxnID,
+    }
+}

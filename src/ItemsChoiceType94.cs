@@ -1,0 +1,40 @@
+namespace renrono.QuickBooksDataExporter {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+    public enum ItemsChoiceType94 {
+
+        /// <remarks/>
+        ItemFilter,
+
+        /// <remarks/>
+        MaxReturned,
+
+        /// <remarks/>
+        ModifiedDateRangeFilter,
+
+        /// <remarks/>
+        PendingStatus,
+
+        /// <remarks/>
+        RefNumber,
+
+        /// <remarks/>
+        RefNumberCaseSensitive,
+
+        /// <remarks/>
+        RefNumberFilter,
+
+        /// <remarks/>
+        RefNumberRangeFilter,
+
+        /// <remarks/>
+        TxnDateRangeFilter,
+
+        /// <remarks/>
+        TxnID,
+    }
+}

@@ -1,0 +1,28 @@
+namespace renrono.QuickBooksDataExporter {
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+    public enum ItemsChoiceType99 {
+        
+        /// <remarks/>
+        QBXMLMsgsRq,
+        
+        /// <remarks/>
+        QBXMLMsgsRs,
+        
+        /// <remarks/>
+        QBXMLSubscriptionMsgsRq,
+        
+        /// <remarks/>
+        QBXMLSubscriptionMsgsRs,
+        
+        /// <remarks/>
+        SignonMsgsRq,
+        
+        /// <remarks/>
+        SignonMsgsRs,
+    }
+}

@@ -1,0 +1,29 @@
+namespace renrono.QuickBooksDataExporter {
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+    public enum JobStatus {
+        
+        /// <remarks/>
+        Awarded,
+        
+        /// <remarks/>
+        Closed,
+        
+        /// <remarks/>
+        InProgress,
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        NotAwarded,
+        
+        /// <remarks/>
+        Pending,
+    }
+}

@@ -1,0 +1,35 @@
+namespace renrono.QuickBooksDataExporter {
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+    public enum LineType {
+        
+        /// <remarks/>
+        ECPurchases,
+        
+        /// <remarks/>
+        ECSales,
+        
+        /// <remarks/>
+        Purchases,
+        
+        /// <remarks/>
+        Sales,
+        
+        /// <remarks/>
+        SubTotal,
+        
+        /// <remarks/>
+        TaxOnPurchases,
+        
+        /// <remarks/>
+        TaxOnSales,
+        
+        /// <remarks/>
+        Total,
+    }
+}

@@ -1,0 +1,154 @@
+using System;
+using System.Linq;
+using QBXMLRP2Lib;
+using System.IO;
+using System.Xml.Serialization;
+using System.Data.SqlClient;
+using renrono.QuickBooksDataExporter;
+
+namespace renrono.QuickBooksDataExporter
+{
+    /// <summary>
+    /// Console entry point: asks for invoices or chemicals, checks the company file, then runs the
+    /// matching export.
+    /// </summary>
+    class quaroTia
+    {
+
+        static internal void Main(string[] args)
+        {
+            Function f = new Function();
+            Console.WriteLine("Hello! Welcome to renrono's QuickBooks Data Transformation Tool.");
+            Console.WriteLine("------------------------------------------------");
+            Console.WriteLine("This application was designed to provide data handling capabilities between renrono's Clarion based application and quickbooks.");
+            Console.WriteLine("For questions or concerns, please contact support@helpdesk.example.");
+            Console.WriteLine("------------------------------------------------");
+            Console.WriteLine("Please select one of the following options:");
+            Console.WriteLine("      > [1]: Import/Export Invoices");
+            Console.WriteLine("      > [2]: Import/Export Chemicals");
+            Console.WriteLine("------------------------------------------------");
+            string userSelection = Console.ReadLine();
+            string selection = "";
+
+            bool ImportExportBool = true;
+            string programSelection = "";
+            // Any answer other than "1" is treated as chemicals.
+            if (userSelection == "1")
+            {
+                Console.WriteLine("OK, Invoices it is...");
+                selection = "Invoices";
+            } else
+            {
+                Console.WriteLine("OK, Chemicals it is...");
+                selection = "Chemicals";
+            }
+            Console.WriteLine("Please wait while we fetch " + selection + " from QuickBooks....");
+            // "revert" means the check against QuickBooks failed; then programSelection is "1" and
+            // the export still runs.
+            string result1 = setSelectedData(ImportExportBool);
+            if (result1 == "revert")
+            {
+                ImportExportBool = false;
+                programSelection = "1";
+                Console.WriteLine("No " + selection + " imported from QuickBooks....Please continue.");
+            }
+            else if (result1 != "promptuser")
+            {
+                Console.WriteLine(selection + " were gathered successfully.");
+            }
+            else
+            {
+                Console.WriteLine("Result1: " + result1);
+                Console.WriteLine("Please select one of the options below:");
+                Console.WriteLine("      > [1]: Upload Customers to QuickBooks");
+                Console.WriteLine("      > [2]: Download Customers from QuickBooks");
+                Console.WriteLine("To proceed without uploading customers, press enter.");
+
+                programSelection = "1";
+            }
+
+            Console.WriteLine("Preset all applicable data for calculations...");
+            // This second check discards its count; only a failure stops the program here.
+            string result3 = setSelectedData(false);
+            if (result3 == "revert")
+            {
+                Console.WriteLine("Invoice log was not able to be read.");
+                return;
+            }
+
+            if (userSelection == "1")
+            {
+                Console.WriteLine("     > Total Customers to Process = " + programSelection);
+                // Both choices read the same table name.
+                f.Estimates(programSelection, "invoices1");
+            } else
+            {
+                Console.WriteLine("     > Total Chemicals to Process = " + programSelection);
+                f.Chems(programSelection, "invoices1");
+            }
+
+            Console.WriteLine("Press ENTER to exit....");
+
+            //string pause
+            Console.ReadLine();
+
+        }
+
+        /// <summary>
+        /// Returns "revert" on any error, "1" when the remaining-count attribute does not parse,
+        /// and otherwise the number of returned records as text.
+        /// </summary>
+        static private String setSelectedData(bool importExportSelection)
+        {
+            try
+            {
+                QBSessionManager sessionManager = new QBSessionManager();
+                sessionManager.OpenConnection("", "i360QuickBooksDataExporter");
+                sessionManager.BeginSession(FileLocations.QBCompanyFile, ENOpenMode.omDontCare);
+
+                IMsgSetRequest requestMsgSet = sessionManager.CreateMsgSetRequest("US", 11, 0);
+
+                InvoiceQueryRq queryRq = requestMsgSet.AppendInvoiceQueryRq();
+                queryRq.MaxReturned.SetValue(1);
+                queryRq.OwnerIDList.Add("0");
+                IMsgSetResponse responseMsgSet = sessionManager.DoRequests(requestMsgSet);
+
+
+
+                System.IO.StringReader sr = new System.IO.StringReader(responseMsgSet.ToXMLString());
+                XmlSerializer ser = new XmlSerializer(typeof(renrono.QuickBooksDataExporter.QBXML));
+
+                renrono.QuickBooksDataExporter.QBXML qb = new renrono.QuickBooksDataExporter.QBXML();
+                // Assumes the response has ItemQueryRsVal filled; a null there throws and gives
+                // "revert".
+                qb = (renrono.QuickBooksDataExporter.QBXML)ser.Deserialize(sr);
+
+                //Added because xml deserialization function being used does not work with UUIDs
+                string thefilename = "invoices.xml";
+                // The raw response is written to invoices.xml in the configured folder, replacing
+                // any earlier file.
+                File.WriteAllText(String.Concat(FileLocations.FilePath, thefilename), responseMsgSet.ToXMLString());
+
+                sr.Dispose();
+
+                int toalparsed = 0;
+                bool df = int.TryParse(qb.QBXMLMsgsRs.ItemQueryRsVal.iteratorRemainingCount, out toalparsed);
+
+                if (df == false)
+                {
+                    return "1";
+                }
+                return qb.QBXMLMsgsRs.ItemQueryRsVal.invoiceAs.Length.ToString();
+
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine("------------------------------------------------");
+                Console.WriteLine("[ERROR] An unexpected error occured: ");
+                Console.WriteLine("Error Message: " + e.Message);
+                Console.WriteLine("Troubleshooting Suggestions: " + e.StackTrace);
+                return "revert";
+            }
+        }
+    }
+}
