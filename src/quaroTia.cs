@@ -119,8 +119,6 @@ namespace renrono.QuickBooksDataExporter
                 XmlSerializer ser = new XmlSerializer(typeof(renrono.QuickBooksDataExporter.QBXML));
 
                 renrono.QuickBooksDataExporter.QBXML qb = new renrono.QuickBooksDataExporter.QBXML();
-                // Assumes the response has ItemQueryRsVal filled; a null there throws and gives
-                // "revert".
                 qb = (renrono.QuickBooksDataExporter.QBXML)ser.Deserialize(sr);
 
                 //Added because xml deserialization function being used does not work with UUIDs
@@ -132,13 +130,16 @@ namespace renrono.QuickBooksDataExporter
                 sr.Dispose();
 
                 int toalparsed = 0;
-                bool df = int.TryParse(qb.QBXMLMsgsRs.ItemQueryRsVal.iteratorRemainingCount, out toalparsed);
+                // Assumes the first item is the message set and its first result is the invoice
+                // reply; any other shape throws and gives "revert".
+                InvoiceQueryRsType invoiceQ = (InvoiceQueryRsType)((QBXMLMsgsRs)qb.Items[0]).Items[0];
+                bool df = int.TryParse(invoiceQ.iteratorRemainingCount, out toalparsed);
 
                 if (df == false)
                 {
                     return "1";
                 }
-                return qb.QBXMLMsgsRs.ItemQueryRsVal.invoiceAs.Length.ToString();
+                return invoiceQ.InvoiceRet.Length.ToString();
 
             }
             catch (Exception e)
