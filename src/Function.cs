@@ -1,6 +1,7 @@
 using System;
 using QBXMLRP2Lib;
 using System.IO;
+using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Data;
@@ -31,16 +32,15 @@ namespace renrono.QuickBooksDataExporter
                 sessionManager.OpenConnection("", "i360QuickBooksDataExporter");
                 sessionManager.BeginSession(strQBFilePath, ENOpenMode.omDontCare);
 
-                // All query and add requests go into this one message set, and every DoRequests
-                // call below sends everything appended to it so far.
+                // All query and add requests go into this one message set; every DoRequests call
+                // below sends what was appended since the last send, and the set is then cleared.
                 IMsgSetRequest requestMsgSet = sessionManager.CreateMsgSetRequest("US", 11, 0);
 
                 InvoiceQueryRq queryRq = requestMsgSet.AppendInvoiceQueryRq();
-                // This one-record invoice query is the first request in the set, so it is sent
-                // again with every later DoRequests call on the same set.
                 queryRq.MaxReturned.SetValue(1);
                 queryRq.OwnerIDList.Add("0");
                 IMsgSetResponse responseMsgSet = sessionManager.DoRequests(requestMsgSet);
+                requestMsgSet.ClearRequests();
 
                 
                 // The reader wraps the query response only to be disposed after the loop; nothing
@@ -146,6 +146,7 @@ namespace renrono.QuickBooksDataExporter
                                 wo_linegroups[ii] = new renrono.QuickBooksDataExporter.InvoiceLineGroupAdd();
                                 wo_linegroups[ii].ItemGroupRef = new renrono.QuickBooksDataExporter.ItemGroupRef();
                                 wo_linegroups[ii].ItemGroupRef.FullName = "Work Order";
+                                wo_linegroups[ii].InvoiceLineAddSubs = new renrono.QuickBooksDataExporter.InvoiceLineAdd[0];
 
                                 //Work Orders: Normal Labor
                                 if (drow2["NORMAL_LABOR"] != "")
@@ -176,10 +177,9 @@ namespace renrono.QuickBooksDataExporter
                                         wo_lines[0].SalesTaxCodeRef.FullName = "Norm Tax Code";
                                     }
 
-                                    // Each labor block that runs replaces InvoiceLineAddSubs with
-                                    // a new one-line array, so a group ends up holding only the
-                                    // last block that ran: doubletime over overtime over normal.
-                                    wo_linegroups[ii].InvoiceLineAddSubs = wo_lines;
+                                    // Each labor block that runs adds its line to the group, so
+                                    // the lines come in the order normal, overtime, doubletime.
+                                    wo_linegroups[ii].InvoiceLineAddSubs = wo_linegroups[ii].InvoiceLineAddSubs.Concat(wo_lines).ToArray();
                                 }
                                 if (drow2["OVERTIME_LABOR"] != "")
                                 {
@@ -206,7 +206,7 @@ namespace renrono.QuickBooksDataExporter
                                         wo_lines[0].SalesTaxCodeRef.FullName = "Over Tax Code";
                                     }
 
-                                    wo_linegroups[ii].InvoiceLineAddSubs = wo_lines;
+                                    wo_linegroups[ii].InvoiceLineAddSubs = wo_linegroups[ii].InvoiceLineAddSubs.Concat(wo_lines).ToArray();
                                 }
                                 if (drow2["DOUBLETIME_LABOR"] != "")
                                 {
@@ -233,7 +233,7 @@ namespace renrono.QuickBooksDataExporter
                                         wo_lines[0].SalesTaxCodeRef.FullName = "Double Tax Code";
                                     }
 
-                                    wo_linegroups[ii].InvoiceLineAddSubs = wo_lines;
+                                    wo_linegroups[ii].InvoiceLineAddSubs = wo_linegroups[ii].InvoiceLineAddSubs.Concat(wo_lines).ToArray();
                                 }
 
                                 ii = ii + 1;
@@ -314,11 +314,11 @@ namespace renrono.QuickBooksDataExporter
                     i = i + 1;
                     rowsProcessed = rowsProcessed + 1;
 
-                    // Every 700 rows the set is sent, but it is never cleared, so each later send
-                    // carries all earlier requests again along with the new ones.
+                    // Every 700 rows the set is sent and cleared.
                     if (rowsProcessed >= 700)
                     {
                         IMsgSetResponse responseMsgSetAdd = sessionManager.DoRequests(requestMsgSet);
+                        requestMsgSet.ClearRequests();
                         rowsProcessed = 0;
                     }
 
@@ -326,8 +326,7 @@ namespace renrono.QuickBooksDataExporter
                 sr.Dispose();
                 sr = null;
 
-                // This final send covers rows after the last full batch and again carries
-                // everything appended before them.
+                // This final send covers rows after the last full batch.
                 IMsgSetResponse responseMsgSetAdd1 = sessionManager.DoRequests(requestMsgSet);
 
                 Console.WriteLine("------------------------------------------------");
@@ -361,6 +360,7 @@ namespace renrono.QuickBooksDataExporter
                 queryRq.MaxReturned.SetValue(1);
                 queryRq.OwnerIDList.Add("0");
                 IMsgSetResponse responseMsgSet = sessionManager.DoRequests(requestMsgSet);
+                requestMsgSet.ClearRequests();
 
 
                 System.IO.StringReader sr = new System.IO.StringReader(responseMsgSet.ToXMLString());
@@ -390,6 +390,7 @@ namespace renrono.QuickBooksDataExporter
                     if (rowsProcessed >= 700)
                     {
                         IMsgSetResponse responseMsgSetAdd = sessionManager.DoRequests(requestMsgSet);
+                        requestMsgSet.ClearRequests();
                         rowsProcessed = 0;
                     }
 

@@ -55,6 +55,7 @@ namespace renrono.QuickBooksDataExporter
             else if (result1 != "promptuser")
             {
                 Console.WriteLine(selection + " were gathered successfully.");
+                programSelection = result1;
             }
             else
             {
