@@ -100,12 +100,6 @@ namespace renrono.QuickBooksDataExporter
                     {
                         intag = true;
                         rangedex = ss.Length;
-                        for (int b = 0; b < rangedex; b++)
-                        {
-                            // The opening "<" itself becomes a space, so the output text contains
-                            // no markup at all.
-                            clist[i - b] = ' ';
-                        }
                         break;
                     }
                 }
@@ -113,14 +107,6 @@ namespace renrono.QuickBooksDataExporter
                 {
                     if (test.EndsWith(ss))
                     {
-
-                        // rangedex holds the last opening-marker length or a digit that was parsed
-                        // inside a tag, so this can blank up to 9 characters ending at the current
-                        // one.
-                        for (int b = 0; b < rangedex; b++)
-                        {
-                            clist[i - b] = ' ';
-                        }
                         intag = false;
                         break;
                     }

@@ -16,14 +16,14 @@ namespace renrono.QuickBooksDataExporter.Lib
         public static string CreateFolder()
         {
             string DesktopFolder = System.Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-            string mainFolder = string.Format("{0}\\{1}", DesktopFolder, "veldarexQBExport");
+            string mainFolder = Path.Combine(DesktopFolder, "veldarexQBExport");
 
             if (!Directory.Exists(mainFolder))
             {
                 Directory.CreateDirectory(mainFolder);
             }
 
-            string sessionFolder = string.Format("{0}\\{1}", mainFolder, string.Format("{0:yyyy-MM-dd_HH_mm_ss}", DateTime.Now));
+            string sessionFolder = Path.Combine(mainFolder, string.Format("{0:yyyy-MM-dd_HH_mm_ss}", DateTime.Now));
             System.Console.WriteLine("sessionfolder: " + sessionFolder);
             var rtnDI = Directory.CreateDirectory(sessionFolder);
             return rtnDI.FullName;

@@ -59,6 +59,7 @@ namespace renrono.QuickBooksDataExporter.Lib
                         default:
                             throw new ApplicationException("RequestResponse - Reply Type Not Found");
                     }
+                    XMLindex++;
                 }
             }
 
