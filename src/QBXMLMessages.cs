@@ -53,7 +53,14 @@ namespace renrono.QuickBooksDataExporter
     [XmlType(AnonymousType = true)]
     public class QBXMLMsgsRs
     {
+        [XmlElement("CustomerQueryRs", typeof(CustomerQueryRsType))]
         [XmlElement("InvoiceQueryRs", typeof(InvoiceQueryRsType))]
+        [XmlElement("EmployeeQueryRs", typeof(EmployeeQueryRsType))]
+        [XmlElement("SalesRepQueryRs", typeof(SalesRepQueryRsType))]
+        [XmlElement("ReceivePaymentQueryRs", typeof(ReceivePaymentQueryRsType))]
+        [XmlElement("ReceivePaymentToDepositQueryRs", typeof(ReceivePaymentToDepositQueryRsType))]
+        [XmlElement("AccountQueryRs", typeof(AccountQueryRsType))]
+        [XmlElement("ClassQueryRs", typeof(ClassQueryRsType))]
         public object[] Items { get; set; }
 
         [XmlAttribute]
@@ -108,6 +115,130 @@ namespace renrono.QuickBooksDataExporter
 
         [XmlAttribute]
         public string iteratorID { get; set; }
+    }
+
+    [Serializable]
+    public class CustomerQueryRsType
+    {
+        [XmlAttribute]
+        public string requestID { get; set; }
+
+        [XmlAttribute(DataType = "integer")]
+        public string statusCode { get; set; }
+
+        [XmlAttribute]
+        public string statusSeverity { get; set; }
+
+        [XmlAttribute]
+        public string statusMessage { get; set; }
+
+        [XmlAttribute(DataType = "integer")]
+        public string iteratorRemainingCount { get; set; }
+
+        [XmlAttribute]
+        public string iteratorID { get; set; }
+    }
+
+    [Serializable]
+    public class EmployeeQueryRsType
+    {
+        [XmlAttribute]
+        public string requestID { get; set; }
+
+        [XmlAttribute(DataType = "integer")]
+        public string statusCode { get; set; }
+
+        [XmlAttribute]
+        public string statusSeverity { get; set; }
+
+        [XmlAttribute]
+        public string statusMessage { get; set; }
+    }
+
+    [Serializable]
+    public class SalesRepQueryRsType
+    {
+        [XmlAttribute]
+        public string requestID { get; set; }
+
+        [XmlAttribute(DataType = "integer")]
+        public string statusCode { get; set; }
+
+        [XmlAttribute]
+        public string statusSeverity { get; set; }
+
+        [XmlAttribute]
+        public string statusMessage { get; set; }
+    }
+
+    [Serializable]
+    public class ReceivePaymentQueryRsType
+    {
+        [XmlAttribute]
+        public string requestID { get; set; }
+
+        [XmlAttribute(DataType = "integer")]
+        public string statusCode { get; set; }
+
+        [XmlAttribute]
+        public string statusSeverity { get; set; }
+
+        [XmlAttribute]
+        public string statusMessage { get; set; }
+
+        [XmlAttribute(DataType = "integer")]
+        public string iteratorRemainingCount { get; set; }
+
+        [XmlAttribute]
+        public string iteratorID { get; set; }
+    }
+
+    [Serializable]
+    public class ReceivePaymentToDepositQueryRsType
+    {
+        [XmlAttribute]
+        public string requestID { get; set; }
+
+        [XmlAttribute(DataType = "integer")]
+        public string statusCode { get; set; }
+
+        [XmlAttribute]
+        public string statusSeverity { get; set; }
+
+        [XmlAttribute]
+        public string statusMessage { get; set; }
+    }
+
+    [Serializable]
+    public class AccountQueryRsType
+    {
+        [XmlAttribute]
+        public string requestID { get; set; }
+
+        [XmlAttribute(DataType = "integer")]
+        public string statusCode { get; set; }
+
+        [XmlAttribute]
+        public string statusSeverity { get; set; }
+
+        [XmlAttribute]
+        public string statusMessage { get; set; }
+    }
+
+    [Serializable]
+    public class ClassQueryRsType
+    {
+        [XmlAttribute]
+        public string requestID { get; set; }
+
+        [XmlAttribute(DataType = "integer")]
+        public string statusCode { get; set; }
+
+        [XmlAttribute]
+        public string statusSeverity { get; set; }
+
+        [XmlAttribute]
+        public string statusMessage { get; set; }
     }
 
     [Serializable]

@@ -15,9 +15,9 @@ namespace QuickBooksDataExporter.Tests
             return new RequestResponse(RequestBuilder.InvoiceQueryStartRq(), reply);
         }
 
-        private static string Result(string severity, string message)
+        private static string Result(string severity, string message, string element = "InvoiceQueryRs")
         {
-            return "<InvoiceQueryRs requestID=\"1\" statusCode=\"" + (message == "Status OK" ? 0 : 1)
+            return "<" + element + " requestID=\"1\" statusCode=\"" + (message == "Status OK" ? 0 : 1)
                 + "\" statusSeverity=\"" + severity + "\" statusMessage=\"" + message + "\" />";
         }
 
@@ -28,7 +28,7 @@ namespace QuickBooksDataExporter.Tests
         public void StatusFollowsHowManyResultsSayStatusOK(string first, string second, StatusOK status, string messages)
         {
             RequestResponse response = Response("<QBXML><QBXMLMsgsRs messageSetStatusCode=\"0\">"
-                + Result("Warn", first) + Result("Error", second) + "</QBXMLMsgsRs></QBXML>");
+                + Result("Warn", first) + Result("Error", second, "CustomerQueryRs") + "</QBXMLMsgsRs></QBXML>");
 
             Assert.Equal(status, response.Status);
             Assert.Equal(2, response.Results.Count);
