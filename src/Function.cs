@@ -1,6 +1,7 @@
 using System;
 using QBXMLRP2Lib;
 using System.IO;
+using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;
@@ -26,11 +27,15 @@ namespace renrono.QuickBooksDataExporter
         public void Estimates(string workers, string tableName)
         {
             Console.WriteLine("Processing: Invoices");
+            QBSessionManager sessionManager = null;
+            bool connectionOpen = false, sessionBegun = false;
             try
             {
-                QBSessionManager sessionManager = new QBSessionManager();
+                sessionManager = new QBSessionManager();
                 sessionManager.OpenConnection("", "i360QuickBooksDataExporter");
+                connectionOpen = true;
                 sessionManager.BeginSession(strQBFilePath, ENOpenMode.omDontCare);
+                sessionBegun = true;
 
                 // All query and add requests go into this one message set; every DoRequests call
                 // below sends what was appended since the last send, and the set is then cleared.
@@ -54,6 +59,7 @@ namespace renrono.QuickBooksDataExporter
                 int i = 0;
                 System.Data.DataTable dt = new System.Data.DataTable();
                 int rowsProcessed = 0;
+                List<string> failures = new List<string>();
                 // The table name is concatenated into the SQL text unquoted, so it must be a plain
                 // table name taken from inside the program.
                 dt = DBFunctions.GetData(querystring);
@@ -149,7 +155,7 @@ namespace renrono.QuickBooksDataExporter
                                 wo_linegroups[ii].InvoiceLineAddSubs = new renrono.QuickBooksDataExporter.InvoiceLineAdd[0];
 
                                 //Work Orders: Normal Labor
-                                if (drow2["NORMAL_LABOR"] != "")
+                                if (drow2["NORMAL_LABOR"].ToString() != "")
                                 {
                                     renrono.QuickBooksDataExporter.InvoiceLineAdd[] wo_lines = new renrono.QuickBooksDataExporter.InvoiceLineAdd[1];
                                     wo_lines[0] = new renrono.QuickBooksDataExporter.InvoiceLineAdd();
@@ -181,7 +187,7 @@ namespace renrono.QuickBooksDataExporter
                                     // the lines come in the order normal, overtime, doubletime.
                                     wo_linegroups[ii].InvoiceLineAddSubs = wo_linegroups[ii].InvoiceLineAddSubs.Concat(wo_lines).ToArray();
                                 }
-                                if (drow2["OVERTIME_LABOR"] != "")
+                                if (drow2["OVERTIME_LABOR"].ToString() != "")
                                 {
                                     renrono.QuickBooksDataExporter.InvoiceLineAdd[] wo_lines = new renrono.QuickBooksDataExporter.InvoiceLineAdd[1];
                                     wo_lines[0] = new renrono.QuickBooksDataExporter.InvoiceLineAdd();
@@ -208,7 +214,7 @@ namespace renrono.QuickBooksDataExporter
 
                                     wo_linegroups[ii].InvoiceLineAddSubs = wo_linegroups[ii].InvoiceLineAddSubs.Concat(wo_lines).ToArray();
                                 }
-                                if (drow2["DOUBLETIME_LABOR"] != "")
+                                if (drow2["DOUBLETIME_LABOR"].ToString() != "")
                                 {
                                     renrono.QuickBooksDataExporter.InvoiceLineAdd[] wo_lines = new renrono.QuickBooksDataExporter.InvoiceLineAdd[1];
                                     wo_lines[0] = new renrono.QuickBooksDataExporter.InvoiceLineAdd();
@@ -318,6 +324,7 @@ namespace renrono.QuickBooksDataExporter
                     if (rowsProcessed >= 700)
                     {
                         IMsgSetResponse responseMsgSetAdd = sessionManager.DoRequests(requestMsgSet);
+                        failures.AddRange(readFailures(responseMsgSetAdd));
                         requestMsgSet.ClearRequests();
                         rowsProcessed = 0;
                     }
@@ -328,6 +335,9 @@ namespace renrono.QuickBooksDataExporter
 
                 // This final send covers rows after the last full batch.
                 IMsgSetResponse responseMsgSetAdd1 = sessionManager.DoRequests(requestMsgSet);
+                failures.AddRange(readFailures(responseMsgSetAdd1));
+                if (failures.Count > 0)
+                    throw new ApplicationException("QuickBooks refused " + failures.Count + " invoice(s): " + String.Join(" ", failures));
 
                 Console.WriteLine("------------------------------------------------");
                 Console.WriteLine("[SUCCESS] Invoices exported successfully.");
@@ -339,6 +349,13 @@ namespace renrono.QuickBooksDataExporter
                 Console.WriteLine("[ERROR] An unexpected error occured:");
                 Console.WriteLine(e.Message);
             }
+            finally
+            {
+                if (sessionBegun)
+                    sessionManager.EndSession();
+                if (connectionOpen)
+                    sessionManager.CloseConnection();
+            }
         }
 
         /// <summary>
@@ -348,11 +365,15 @@ namespace renrono.QuickBooksDataExporter
         public void Chems(string workers, string tableName)
         {
             Console.WriteLine("Processing: Items");
+            QBSessionManager sessionManager = null;
+            bool connectionOpen = false, sessionBegun = false;
             try
             {
-                QBSessionManager sessionManager = new QBSessionManager();
+                sessionManager = new QBSessionManager();
                 sessionManager.OpenConnection("", "i360QuickBooksDataExporter");
+                connectionOpen = true;
                 sessionManager.BeginSession(strQBFilePath, ENOpenMode.omDontCare);
+                sessionBegun = true;
 
                 IMsgSetRequest requestMsgSet = sessionManager.CreateMsgSetRequest("US", 11, 0);
 
@@ -372,6 +393,7 @@ namespace renrono.QuickBooksDataExporter
                 int i = 0;
                 System.Data.DataTable dt = new System.Data.DataTable();
                 int rowsProcessed = 0;
+                List<string> failures = new List<string>();
                 dt = DBFunctions.GetData(querystring);
                 if (dt.Rows.Count == 0)
                 {
@@ -390,6 +412,7 @@ namespace renrono.QuickBooksDataExporter
                     if (rowsProcessed >= 700)
                     {
                         IMsgSetResponse responseMsgSetAdd = sessionManager.DoRequests(requestMsgSet);
+                        failures.AddRange(readFailures(responseMsgSetAdd));
                         requestMsgSet.ClearRequests();
                         rowsProcessed = 0;
                     }
@@ -399,6 +422,9 @@ namespace renrono.QuickBooksDataExporter
                 sr = null;
 
                 IMsgSetResponse responseMsgSetAdd1 = sessionManager.DoRequests(requestMsgSet);
+                failures.AddRange(readFailures(responseMsgSetAdd1));
+                if (failures.Count > 0)
+                    throw new ApplicationException("QuickBooks refused " + failures.Count + " invoice(s): " + String.Join(" ", failures));
 
 
                 Console.WriteLine("------------------------------------------------");
@@ -411,6 +437,23 @@ namespace renrono.QuickBooksDataExporter
                 Console.WriteLine("[ERROR] An unexpected error occured:");
                 Console.WriteLine(e.Message);
             }
+            finally
+            {
+                if (sessionBegun)
+                    sessionManager.EndSession();
+                if (connectionOpen)
+                    sessionManager.CloseConnection();
+            }
+        }
+
+        /// <summary>
+        /// Returns "severity: message" for each request in the reply that QuickBooks did not
+        /// answer with "Status OK".
+        /// </summary>
+        private List<string> readFailures(IMsgSetResponse response)
+        {
+            QBXML reply = (QBXML)new XmlSerializer(typeof(QBXML)).Deserialize(new StringReader(response.ToXMLString()));
+            return new Lib.RequestResponse(null, reply).Messages;
         }
 
         /// <summary>

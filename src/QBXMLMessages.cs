@@ -61,6 +61,7 @@ namespace renrono.QuickBooksDataExporter
         [XmlElement("ReceivePaymentToDepositQueryRs", typeof(ReceivePaymentToDepositQueryRsType))]
         [XmlElement("AccountQueryRs", typeof(AccountQueryRsType))]
         [XmlElement("ClassQueryRs", typeof(ClassQueryRsType))]
+        [XmlElement("InvoiceAddRs", typeof(InvoiceAddRsType))]
         public object[] Items { get; set; }
 
         [XmlAttribute]
@@ -227,6 +228,22 @@ namespace renrono.QuickBooksDataExporter
 
     [Serializable]
     public class ClassQueryRsType
+    {
+        [XmlAttribute]
+        public string requestID { get; set; }
+
+        [XmlAttribute(DataType = "integer")]
+        public string statusCode { get; set; }
+
+        [XmlAttribute]
+        public string statusSeverity { get; set; }
+
+        [XmlAttribute]
+        public string statusMessage { get; set; }
+    }
+
+    [Serializable]
+    public class InvoiceAddRsType
     {
         [XmlAttribute]
         public string requestID { get; set; }

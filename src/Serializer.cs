@@ -113,8 +113,9 @@ namespace renrono.QuickBooksDataExporter
                 }
                 if (intag == false)
                 {
-                    // Outside tags every @ and & becomes a space.
-                    if ((clist[i].Equals('@')) || (clist[i].Equals('&')))
+                    // Outside tags every @ becomes a space, and so does every & that does not
+                    // begin an entity such as &amp;.
+                    if ((clist[i].Equals('@')) || (clist[i].Equals('&') && !new Regex(@"\G&#?\w+;").IsMatch(xmlString, i)))
                     {
                         clist[i] = ' ';
                     }

@@ -101,11 +101,15 @@ namespace renrono.QuickBooksDataExporter
         /// </summary>
         static private String setSelectedData(bool importExportSelection)
         {
+            QBSessionManager sessionManager = null;
+            bool connectionOpen = false, sessionBegun = false;
             try
             {
-                QBSessionManager sessionManager = new QBSessionManager();
+                sessionManager = new QBSessionManager();
                 sessionManager.OpenConnection("", "i360QuickBooksDataExporter");
+                connectionOpen = true;
                 sessionManager.BeginSession(FileLocations.QBCompanyFile, ENOpenMode.omDontCare);
+                sessionBegun = true;
 
                 IMsgSetRequest requestMsgSet = sessionManager.CreateMsgSetRequest("US", 11, 0);
 
@@ -150,6 +154,13 @@ namespace renrono.QuickBooksDataExporter
                 Console.WriteLine("Error Message: " + e.Message);
                 Console.WriteLine("Troubleshooting Suggestions: " + e.StackTrace);
                 return "revert";
+            }
+            finally
+            {
+                if (sessionBegun)
+                    sessionManager.EndSession();
+                if (connectionOpen)
+                    sessionManager.CloseConnection();
             }
         }
     }

@@ -1,6 +1,7 @@
 // Stand-in for QuickBooks Desktop and its SDK (QBXMLRP2Lib), which cannot run here. The company
 // file is plain XML holding the invoices added to it; InvoiceAddRq and InvoiceQueryRq are answered
-// from it, and every other request gets an error status.
+// from it (an address line over 41 characters is refused), and every other request gets an error
+// status.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -24,6 +25,15 @@ namespace QBXMLRP2Lib
             if (!File.Exists(qbFile))
                 throw new FileNotFoundException("Could not start QuickBooks: the company file " + qbFile + " does not exist.", qbFile);
             companyFile = qbFile;
+        }
+
+        public void EndSession()
+        {
+            companyFile = null;
+        }
+
+        public void CloseConnection()
+        {
         }
 
         public IMsgSetRequest CreateMsgSetRequest(string country, short qbXMLMajorVersion, short qbXMLMinorVersion)
@@ -60,6 +70,13 @@ namespace QBXMLRP2Lib
 
         private void AddInvoice(XElement invoiceAdd, XDocument company, XElement rs)
         {
+            // QuickBooks holds at most 41 characters in each address line.
+            XElement tooLong = invoiceAdd.Element("BillAddress")?.Elements().FirstOrDefault(e => e.Value.Length > 41);
+            if (tooLong != null)
+            {
+                SetStatus(rs, 3070, "Error", "The string \"" + tooLong.Value + "\" in the field \"" + tooLong.Name + "\" is too long.");
+                return;
+            }
             var ret = new XElement(invoiceAdd);
             ret.Name = "InvoiceRet";
             foreach (XElement line in ret.Descendants("InvoiceLineAdd"))

@@ -88,7 +88,7 @@ namespace QuickBooksDataExporter.Tests
             AddInvoiceRow("E-1", "Lakeside Pools", new DateTime(2024, 3, 7), "12 Shore Road");
             AddInvoiceRow("E-2", "Hilltop Country Club and Golf Resort of the Valley", new DateTime(2024, 11, 28), "400 Fairway Drive");
             Execute("INSERT INTO WORKORDERS VALUES ('E-1', 'Labor', '2', '45.00', 'T', '1', '67.50', 'T', '', NULL, NULL)");
-            Execute("INSERT INTO WORKORDERS VALUES ('E-1', 'Cleaning', '', NULL, NULL, '', NULL, NULL, '3', '90.00', 'T')");
+            Execute("INSERT INTO WORKORDERS VALUES ('E-1', 'Cleaning', NULL, NULL, NULL, '', NULL, NULL, '3', '90.00', 'T')");
             Execute("INSERT INTO SERVICEORDERS VALUES ('E-1', 'Chlorine', '4', '12.50', 'TAXABLE')");
             Execute("INSERT INTO SERVICEORDERS VALUES ('E-2', 'Filter', '1', '89.00', 'NO')");
 
@@ -144,6 +144,18 @@ namespace QuickBooksDataExporter.Tests
             RunMenu(answer);
 
             Assert.Equal(1401, ReadBack().Count);
+        }
+
+        [Fact]
+        public void AnInvoiceThatQuickBooksRefusesIsReportedAsAnError()
+        {
+            AddInvoiceRow("E-1", "Lakeside Pools", new DateTime(2024, 3, 7), "12 Shore Road");
+            AddInvoiceRow("E-2", "Hilltop Country Club", new DateTime(2024, 3, 8), "Unit 4, Fairway Business Park, 400 Fairway Drive");
+
+            string output = RunMenu("1");
+
+            Assert.Contains("QuickBooks refused 1 invoice(s): Error: The string \"Unit 4, Fairway Business Park, 400 Fairway Drive\" in the field \"Addr1\" is too long.", output);
+            Assert.DoesNotContain("[SUCCESS]", output);
         }
 
         [Fact]
