@@ -93,24 +93,31 @@ namespace renrono.QuickBooksDataExporter
         public object[] Items { get; set; }
     }
 
+    /// <summary>
+    /// The status that QuickBooks gives each request in its reply.
+    /// </summary>
     [Serializable]
-    public class InvoiceQueryRsType
+    public class ResponseStatusType
+    {
+        [XmlAttribute]
+        public string requestID { get; set; }
+
+        [XmlAttribute(DataType = "integer")]
+        public string statusCode { get; set; }
+
+        [XmlAttribute]
+        public string statusSeverity { get; set; }
+
+        [XmlAttribute]
+        public string statusMessage { get; set; }
+    }
+
+    [Serializable]
+    public class InvoiceQueryRsType : ResponseStatusType
     {
         [XmlElement("InvoiceRet")]
         public InvoiceRet[] InvoiceRet { get; set; }
 
-        [XmlAttribute]
-        public string requestID { get; set; }
-
-        [XmlAttribute(DataType = "integer")]
-        public string statusCode { get; set; }
-
-        [XmlAttribute]
-        public string statusSeverity { get; set; }
-
-        [XmlAttribute]
-        public string statusMessage { get; set; }
-
         [XmlAttribute(DataType = "integer")]
         public string iteratorRemainingCount { get; set; }
 
@@ -119,20 +126,8 @@ namespace renrono.QuickBooksDataExporter
     }
 
     [Serializable]
-    public class CustomerQueryRsType
+    public class CustomerQueryRsType : ResponseStatusType
     {
-        [XmlAttribute]
-        public string requestID { get; set; }
-
-        [XmlAttribute(DataType = "integer")]
-        public string statusCode { get; set; }
-
-        [XmlAttribute]
-        public string statusSeverity { get; set; }
-
-        [XmlAttribute]
-        public string statusMessage { get; set; }
-
         [XmlAttribute(DataType = "integer")]
         public string iteratorRemainingCount { get; set; }
 
@@ -141,52 +136,18 @@ namespace renrono.QuickBooksDataExporter
     }
 
     [Serializable]
-    public class EmployeeQueryRsType
+    public class EmployeeQueryRsType : ResponseStatusType
     {
-        [XmlAttribute]
-        public string requestID { get; set; }
-
-        [XmlAttribute(DataType = "integer")]
-        public string statusCode { get; set; }
-
-        [XmlAttribute]
-        public string statusSeverity { get; set; }
-
-        [XmlAttribute]
-        public string statusMessage { get; set; }
     }
 
     [Serializable]
-    public class SalesRepQueryRsType
+    public class SalesRepQueryRsType : ResponseStatusType
     {
-        [XmlAttribute]
-        public string requestID { get; set; }
-
-        [XmlAttribute(DataType = "integer")]
-        public string statusCode { get; set; }
-
-        [XmlAttribute]
-        public string statusSeverity { get; set; }
-
-        [XmlAttribute]
-        public string statusMessage { get; set; }
     }
 
     [Serializable]
-    public class ReceivePaymentQueryRsType
+    public class ReceivePaymentQueryRsType : ResponseStatusType
     {
-        [XmlAttribute]
-        public string requestID { get; set; }
-
-        [XmlAttribute(DataType = "integer")]
-        public string statusCode { get; set; }
-
-        [XmlAttribute]
-        public string statusSeverity { get; set; }
-
-        [XmlAttribute]
-        public string statusMessage { get; set; }
-
         [XmlAttribute(DataType = "integer")]
         public string iteratorRemainingCount { get; set; }
 
@@ -195,67 +156,23 @@ namespace renrono.QuickBooksDataExporter
     }
 
     [Serializable]
-    public class ReceivePaymentToDepositQueryRsType
+    public class ReceivePaymentToDepositQueryRsType : ResponseStatusType
     {
-        [XmlAttribute]
-        public string requestID { get; set; }
-
-        [XmlAttribute(DataType = "integer")]
-        public string statusCode { get; set; }
-
-        [XmlAttribute]
-        public string statusSeverity { get; set; }
-
-        [XmlAttribute]
-        public string statusMessage { get; set; }
     }
 
     [Serializable]
-    public class AccountQueryRsType
+    public class AccountQueryRsType : ResponseStatusType
     {
-        [XmlAttribute]
-        public string requestID { get; set; }
-
-        [XmlAttribute(DataType = "integer")]
-        public string statusCode { get; set; }
-
-        [XmlAttribute]
-        public string statusSeverity { get; set; }
-
-        [XmlAttribute]
-        public string statusMessage { get; set; }
     }
 
     [Serializable]
-    public class ClassQueryRsType
+    public class ClassQueryRsType : ResponseStatusType
     {
-        [XmlAttribute]
-        public string requestID { get; set; }
-
-        [XmlAttribute(DataType = "integer")]
-        public string statusCode { get; set; }
-
-        [XmlAttribute]
-        public string statusSeverity { get; set; }
-
-        [XmlAttribute]
-        public string statusMessage { get; set; }
     }
 
     [Serializable]
-    public class InvoiceAddRsType
+    public class InvoiceAddRsType : ResponseStatusType
     {
-        [XmlAttribute]
-        public string requestID { get; set; }
-
-        [XmlAttribute(DataType = "integer")]
-        public string statusCode { get; set; }
-
-        [XmlAttribute]
-        public string statusSeverity { get; set; }
-
-        [XmlAttribute]
-        public string statusMessage { get; set; }
     }
 
     [Serializable]
