@@ -15,6 +15,10 @@ namespace renrono.QuickBooksDataExporter
         /// Namespace text set by some overloads and Deserialize; buildRootElement never reads it.
         /// </summary>
         private string _xmladdedstring = @"";
+        /// <summary>
+        /// An entity such as &amp;amp; or &amp;#38; starting at the position it is matched from.
+        /// </summary>
+        private static readonly Regex entity = new Regex(@"\G&#?\w+;");
         public XmlDocument Serialize(System.Object Object)
         {
             XmlSerializer s = new XmlSerializer(Object.GetType());
@@ -115,7 +119,7 @@ namespace renrono.QuickBooksDataExporter
                 {
                     // Outside tags every @ becomes a space, and so does every & that does not
                     // begin an entity such as &amp;.
-                    if ((clist[i].Equals('@')) || (clist[i].Equals('&') && !new Regex(@"\G&#?\w+;").IsMatch(xmlString, i)))
+                    if ((clist[i].Equals('@')) || (clist[i].Equals('&') && !entity.IsMatch(xmlString, i)))
                     {
                         clist[i] = ' ';
                     }
