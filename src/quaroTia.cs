@@ -4,7 +4,6 @@ using QBXMLRP2Lib;
 using System.IO;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
-using renrono.QuickBooksDataExporter;
 
 namespace renrono.QuickBooksDataExporter
 {
@@ -45,21 +44,21 @@ namespace renrono.QuickBooksDataExporter
             Console.WriteLine("Please wait while we fetch " + selection + " from QuickBooks....");
             // "revert" means the check against QuickBooks failed; then programSelection is "1" and
             // the export still runs.
-            string result1 = setSelectedData(ImportExportBool);
-            if (result1 == "revert")
+            string fetchResult = setSelectedData(ImportExportBool);
+            if (fetchResult == "revert")
             {
                 ImportExportBool = false;
                 programSelection = "1";
                 Console.WriteLine("No " + selection + " imported from QuickBooks....Please continue.");
             }
-            else if (result1 != "promptuser")
+            else if (fetchResult != "promptuser")
             {
                 Console.WriteLine(selection + " were gathered successfully.");
-                programSelection = result1;
+                programSelection = fetchResult;
             }
             else
             {
-                Console.WriteLine("Result1: " + result1);
+                Console.WriteLine("Result1: " + fetchResult);
                 Console.WriteLine("Please select one of the options below:");
                 Console.WriteLine("      > [1]: Upload Customers to QuickBooks");
                 Console.WriteLine("      > [2]: Download Customers from QuickBooks");
@@ -70,8 +69,8 @@ namespace renrono.QuickBooksDataExporter
 
             Console.WriteLine("Preset all applicable data for calculations...");
             // This second check discards its count; only a failure stops the program here.
-            string result3 = setSelectedData(false);
-            if (result3 == "revert")
+            string presetResult = setSelectedData(false);
+            if (presetResult == "revert")
             {
                 Console.WriteLine("Invoice log was not able to be read.");
                 return;
@@ -121,10 +120,9 @@ namespace renrono.QuickBooksDataExporter
 
 
                 System.IO.StringReader sr = new System.IO.StringReader(responseMsgSet.ToXMLString());
-                XmlSerializer ser = new XmlSerializer(typeof(renrono.QuickBooksDataExporter.QBXML));
+                XmlSerializer ser = new XmlSerializer(typeof(QBXML));
 
-                renrono.QuickBooksDataExporter.QBXML qb = new renrono.QuickBooksDataExporter.QBXML();
-                qb = (renrono.QuickBooksDataExporter.QBXML)ser.Deserialize(sr);
+                QBXML qb = (QBXML)ser.Deserialize(sr);
 
                 //Added because xml deserialization function being used does not work with UUIDs
                 string thefilename = "invoices.xml";
@@ -134,13 +132,13 @@ namespace renrono.QuickBooksDataExporter
 
                 sr.Dispose();
 
-                int toalparsed = 0;
+                int remainingCount = 0;
                 // Assumes the first item is the message set and its first result is the invoice
                 // reply; any other shape throws and gives "revert".
                 InvoiceQueryRsType invoiceQ = (InvoiceQueryRsType)((QBXMLMsgsRs)qb.Items[0]).Items[0];
-                bool df = int.TryParse(invoiceQ.iteratorRemainingCount, out toalparsed);
+                bool hasRemainingCount = int.TryParse(invoiceQ.iteratorRemainingCount, out remainingCount);
 
-                if (df == false)
+                if (hasRemainingCount == false)
                 {
                     return "1";
                 }
