@@ -44,25 +44,20 @@ namespace renrono.QuickBooksDataExporter
                 InvoiceQueryRq queryRq = requestMsgSet.AppendInvoiceQueryRq();
                 queryRq.MaxReturned.SetValue(1);
                 queryRq.OwnerIDList.Add("0");
-                IMsgSetResponse responseMsgSet = sessionManager.DoRequests(requestMsgSet);
+                sessionManager.DoRequests(requestMsgSet);
                 requestMsgSet.ClearRequests();
 
-                
-                // The reader wraps the query response only to be disposed after the loop; nothing
-                // reads from it.
-                System.IO.StringReader sr = new System.IO.StringReader(responseMsgSet.ToXMLString());
 
                 //Request As XML
                 string querystring = "SELECT * FROM " + tableName + ";";
                 Console.WriteLine("Query String Test: ..." + querystring + "...");
                 
                 int i = 0;
-                System.Data.DataTable dt = new System.Data.DataTable();
                 int rowsProcessed = 0;
                 List<string> failures = new List<string>();
                 // The table name is concatenated into the SQL text unquoted, so it must be a plain
                 // table name taken from inside the program.
-                dt = DBFunctions.GetData(querystring);
+                System.Data.DataTable dt = DBFunctions.GetData(querystring);
                 // An empty table returns before any add request is built or sent.
                 if (dt.Rows.Count == 0)
                 {
@@ -71,10 +66,10 @@ namespace renrono.QuickBooksDataExporter
                 }
                 foreach (System.Data.DataRow drow in dt.Rows)
                 {
-                    renrono.QuickBooksDataExporter.InvoiceAddRqType InvoiceAddRq = new renrono.QuickBooksDataExporter.InvoiceAddRqType();
-                    renrono.QuickBooksDataExporter.InvoiceAdd invoiceAdd = new renrono.QuickBooksDataExporter.InvoiceAdd();
+                    InvoiceAddRqType InvoiceAddRq = new InvoiceAddRqType();
+                    InvoiceAdd invoiceAdd = new InvoiceAdd();
 
-                    invoiceAdd.CustomerRef = new renrono.QuickBooksDataExporter.CustomerRef();
+                    invoiceAdd.CustomerRef = new CustomerRef();
                     if (!drow.IsNull("CUST_ID"))
                     {
                         invoiceAdd.CustomerRef.ListID = drow["CUST_ID"].ToString();
@@ -92,7 +87,7 @@ namespace renrono.QuickBooksDataExporter
                         invoiceAdd.TxnDate = readDate(drow["BILL_DATE"].ToString());
                     }
 
-                    invoiceAdd.BillAddress = new renrono.QuickBooksDataExporter.BillAddress();
+                    invoiceAdd.BillAddress = new BillAddress();
                     if (!drow.IsNull("BILL_ADDRESS1"))
                     {
                         invoiceAdd.BillAddress.Addr1 = drow["BILL_ADDRESS1"].ToString();
@@ -133,33 +128,32 @@ namespace renrono.QuickBooksDataExporter
                     //Work Orders
                     if (int.Parse(workers) > 0)
                     {
-                        renrono.QuickBooksDataExporter.InvoiceLineGroupAdd[] wo_linegroups;
+                        InvoiceLineGroupAdd[] wo_linegroups;
                         // Single quotes in the invoice number are doubled so the value stays
                         // inside the SQL string literal.
                         string querystring2 = "SELECT * FROM WORKORDERS WHERE EST_NUM = '" + drow["CUST_INVOICE"].ToString().Replace("'", "''") + "'";
                         Console.WriteLine("Query String Test2: ..." + querystring2 + "...");
-                        System.Data.DataTable dt2 = new System.Data.DataTable();
-                        dt2 = DBFunctions.GetData(querystring2);
+                        System.Data.DataTable dt2 = DBFunctions.GetData(querystring2);
 
                         if (dt2.Rows.Count > 0)
                         {
                             // One line group is made for each work-order row, all named "Work
                             // Order".
-                            wo_linegroups = new renrono.QuickBooksDataExporter.InvoiceLineGroupAdd[dt2.Rows.Count];
+                            wo_linegroups = new InvoiceLineGroupAdd[dt2.Rows.Count];
                             int ii = 0;
                             foreach (System.Data.DataRow drow2 in dt2.Rows)
                             {
-                                wo_linegroups[ii] = new renrono.QuickBooksDataExporter.InvoiceLineGroupAdd();
-                                wo_linegroups[ii].ItemGroupRef = new renrono.QuickBooksDataExporter.ItemGroupRef();
+                                wo_linegroups[ii] = new InvoiceLineGroupAdd();
+                                wo_linegroups[ii].ItemGroupRef = new ItemGroupRef();
                                 wo_linegroups[ii].ItemGroupRef.FullName = "Work Order";
-                                wo_linegroups[ii].InvoiceLineAddSubs = new renrono.QuickBooksDataExporter.InvoiceLineAdd[0];
+                                wo_linegroups[ii].InvoiceLineAddSubs = new InvoiceLineAdd[0];
 
                                 //Work Orders: Normal Labor
                                 if (drow2["NORMAL_LABOR"].ToString() != "")
                                 {
-                                    renrono.QuickBooksDataExporter.InvoiceLineAdd[] wo_lines = new renrono.QuickBooksDataExporter.InvoiceLineAdd[1];
-                                    wo_lines[0] = new renrono.QuickBooksDataExporter.InvoiceLineAdd();
-                                    wo_lines[0].ItemRef = new renrono.QuickBooksDataExporter.ItemRef();
+                                    InvoiceLineAdd[] wo_lines = new InvoiceLineAdd[1];
+                                    wo_lines[0] = new InvoiceLineAdd();
+                                    wo_lines[0].ItemRef = new ItemRef();
 
                                     if (!drow2.IsNull("DESID"))
                                     {
@@ -176,7 +170,7 @@ namespace renrono.QuickBooksDataExporter
                                     }
                                     if (!drow2.IsNull("NORMAL_TAX_CODE"))
                                     {
-                                        wo_lines[0].SalesTaxCodeRef = new renrono.QuickBooksDataExporter.SalesTaxCodeRef();
+                                        wo_lines[0].SalesTaxCodeRef = new SalesTaxCodeRef();
                                         // Only the presence of NORMAL_TAX_CODE is checked; its
                                         // value is never copied, and the fixed name "Norm Tax
                                         // Code" is sent.
@@ -189,9 +183,9 @@ namespace renrono.QuickBooksDataExporter
                                 }
                                 if (drow2["OVERTIME_LABOR"].ToString() != "")
                                 {
-                                    renrono.QuickBooksDataExporter.InvoiceLineAdd[] wo_lines = new renrono.QuickBooksDataExporter.InvoiceLineAdd[1];
-                                    wo_lines[0] = new renrono.QuickBooksDataExporter.InvoiceLineAdd();
-                                    wo_lines[0].ItemRef = new renrono.QuickBooksDataExporter.ItemRef();
+                                    InvoiceLineAdd[] wo_lines = new InvoiceLineAdd[1];
+                                    wo_lines[0] = new InvoiceLineAdd();
+                                    wo_lines[0].ItemRef = new ItemRef();
 
                                     if (!drow2.IsNull("DESID"))
                                     {
@@ -208,7 +202,7 @@ namespace renrono.QuickBooksDataExporter
                                     }
                                     if (!drow2.IsNull("OVERTIME_TAX_CODE"))
                                     {
-                                        wo_lines[0].SalesTaxCodeRef = new renrono.QuickBooksDataExporter.SalesTaxCodeRef();
+                                        wo_lines[0].SalesTaxCodeRef = new SalesTaxCodeRef();
                                         wo_lines[0].SalesTaxCodeRef.FullName = "Over Tax Code";
                                     }
 
@@ -216,9 +210,9 @@ namespace renrono.QuickBooksDataExporter
                                 }
                                 if (drow2["DOUBLETIME_LABOR"].ToString() != "")
                                 {
-                                    renrono.QuickBooksDataExporter.InvoiceLineAdd[] wo_lines = new renrono.QuickBooksDataExporter.InvoiceLineAdd[1];
-                                    wo_lines[0] = new renrono.QuickBooksDataExporter.InvoiceLineAdd();
-                                    wo_lines[0].ItemRef = new renrono.QuickBooksDataExporter.ItemRef();
+                                    InvoiceLineAdd[] wo_lines = new InvoiceLineAdd[1];
+                                    wo_lines[0] = new InvoiceLineAdd();
+                                    wo_lines[0].ItemRef = new ItemRef();
 
                                     if (!drow2.IsNull("DESID"))
                                     {
@@ -235,7 +229,7 @@ namespace renrono.QuickBooksDataExporter
                                     }
                                     if (!drow2.IsNull("DOUBLETIME_TAX_CODE"))
                                     {
-                                        wo_lines[0].SalesTaxCodeRef = new renrono.QuickBooksDataExporter.SalesTaxCodeRef();
+                                        wo_lines[0].SalesTaxCodeRef = new SalesTaxCodeRef();
                                         wo_lines[0].SalesTaxCodeRef.FullName = "Double Tax Code";
                                     }
 
@@ -247,7 +241,7 @@ namespace renrono.QuickBooksDataExporter
 
                             // The payment method is set to "Check" only when at least one
                             // work-order row was found.
-                            invoiceAdd.PaymentMethodRef = new renrono.QuickBooksDataExporter.PaymentMethodRef();
+                            invoiceAdd.PaymentMethodRef = new PaymentMethodRef();
                             invoiceAdd.PaymentMethodRef.FullName = "Check";
                         
                             invoiceAdd.InvoiceLineGroupAdd = wo_linegroups;
@@ -261,19 +255,18 @@ namespace renrono.QuickBooksDataExporter
                     {
                         // With no service-order rows this one-element array is still assigned
                         // below, so the invoice carries a single null line entry.
-                        renrono.QuickBooksDataExporter.InvoiceLineAdd[] so_lines = new renrono.QuickBooksDataExporter.InvoiceLineAdd[1];
+                        InvoiceLineAdd[] so_lines = new InvoiceLineAdd[1];
 
                         string querystring2 = "SELECT * FROM SERVICEORDERS WHERE EST_NUM = '" + drow["CUST_INVOICE"].ToString().Replace("'", "''") + "'" ;
-                        System.Data.DataTable dt2 = new System.Data.DataTable();
-                        dt2 = DBFunctions.GetData(querystring2);
+                        System.Data.DataTable dt2 = DBFunctions.GetData(querystring2);
                         if (dt2.Rows.Count > 0)
                         {
-                            so_lines = new renrono.QuickBooksDataExporter.InvoiceLineAdd[dt2.Rows.Count];
+                            so_lines = new InvoiceLineAdd[dt2.Rows.Count];
                             int ii = 0;
                             foreach (System.Data.DataRow drow2 in dt2.Rows)
                             {
-                                so_lines[ii] = new renrono.QuickBooksDataExporter.InvoiceLineAdd();
-                                so_lines[ii].ItemRef = new renrono.QuickBooksDataExporter.ItemRef();
+                                so_lines[ii] = new InvoiceLineAdd();
+                                so_lines[ii].ItemRef = new ItemRef();
                                 if (!drow2.IsNull("DESID"))
                                 {
                                     so_lines[ii].ItemRef.FullName = drow2["DESID"].ToString();
@@ -289,7 +282,7 @@ namespace renrono.QuickBooksDataExporter
                                 }
                                 if (!drow2.IsNull("TAX_DESC"))
                                 {
-                                    so_lines[ii].SalesTaxCodeRef = new renrono.QuickBooksDataExporter.SalesTaxCodeRef();
+                                    so_lines[ii].SalesTaxCodeRef = new SalesTaxCodeRef();
                                     string taxDesc = drow2["TAX_DESC"].ToString();
                                     // Only the first 3 characters of TAX_DESC are used as the tax
                                     // code name, e.g. "TAXABLE" becomes "TAX".
@@ -310,10 +303,10 @@ namespace renrono.QuickBooksDataExporter
                     // requestID counts rows from 0 across the whole run and does not reset at the
                     // batch boundary.
                     InvoiceAddRq.requestID = i.ToString();
-                    renrono.QuickBooksDataExporter.Serializer xmlserializer = new renrono.QuickBooksDataExporter.Serializer();
+                    Serializer xmlserializer = new Serializer();
                     // The serialized element is built for the requestID above but is not the
                     // object appended to the message set.
-                    XmlElement invoiceAddEl = xmlserializer.Serialize(InvoiceAddRq, "InvoiceAddRq");
+                    xmlserializer.Serialize(InvoiceAddRq, "InvoiceAddRq");
 
                     requestMsgSet.AppendInvoiceAddRq(invoiceAdd);
 
@@ -330,8 +323,6 @@ namespace renrono.QuickBooksDataExporter
                     }
 
                 }
-                sr.Dispose();
-                sr = null;
 
                 // This final send covers rows after the last full batch.
                 IMsgSetResponse responseMsgSetAdd1 = sessionManager.DoRequests(requestMsgSet);
@@ -380,21 +371,16 @@ namespace renrono.QuickBooksDataExporter
                 InvoiceQueryRq queryRq = requestMsgSet.AppendInvoiceQueryRq();
                 queryRq.MaxReturned.SetValue(1);
                 queryRq.OwnerIDList.Add("0");
-                IMsgSetResponse responseMsgSet = sessionManager.DoRequests(requestMsgSet);
+                sessionManager.DoRequests(requestMsgSet);
                 requestMsgSet.ClearRequests();
-
-
-                System.IO.StringReader sr = new System.IO.StringReader(responseMsgSet.ToXMLString());
 
                 //Request As XML
                 string querystring = "SELECT * FROM " + tableName + ";";
                 Console.WriteLine("Query String Test: ..." + querystring + "...");
 
-                int i = 0;
-                System.Data.DataTable dt = new System.Data.DataTable();
                 int rowsProcessed = 0;
                 List<string> failures = new List<string>();
-                dt = DBFunctions.GetData(querystring);
+                System.Data.DataTable dt = DBFunctions.GetData(querystring);
                 if (dt.Rows.Count == 0)
                 {
                     Console.WriteLine("No data was passed into the function...");
@@ -402,11 +388,10 @@ namespace renrono.QuickBooksDataExporter
                 }
                 foreach (System.Data.DataRow drow in dt.Rows)
                 {
-                    renrono.QuickBooksDataExporter.InvoiceAdd invoiceAdd = new renrono.QuickBooksDataExporter.InvoiceAdd();
+                    InvoiceAdd invoiceAdd = new InvoiceAdd();
 
                     requestMsgSet.AppendInvoiceAddRq(invoiceAdd);
 
-                    i = i + 1;
                     rowsProcessed = rowsProcessed + 1;
 
                     if (rowsProcessed >= 700)
@@ -418,8 +403,6 @@ namespace renrono.QuickBooksDataExporter
                     }
 
                 }
-                sr.Dispose();
-                sr = null;
 
                 IMsgSetResponse responseMsgSetAdd1 = sessionManager.DoRequests(requestMsgSet);
                 failures.AddRange(readFailures(responseMsgSetAdd1));
@@ -466,8 +449,7 @@ namespace renrono.QuickBooksDataExporter
 
             try
             {
-                theDateValueAsString = String.Format("{0:yyyy-MM-dd}", DateTime.Parse(theDateValueAsString));
-                stringDateToReturn = theDateValueAsString;
+                stringDateToReturn = String.Format("{0:yyyy-MM-dd}", DateTime.Parse(theDateValueAsString));
             }
             catch
             {
