@@ -131,7 +131,7 @@ namespace renrono.QuickBooksDataExporter
                     test = int.TryParse(clist[i].ToString(), out rangedex) == true ? "" : test;
                 }
             }
-            return new myreader(rootElementName, new StringReader(new string(clist)));
+            return new RewritingXmlReader(rootElementName, new StringReader(new string(clist)));
         }
         private string buildxmlnamespace(string tagName)
         {
@@ -142,10 +142,10 @@ namespace renrono.QuickBooksDataExporter
     /// <summary>
     /// Reader that rewrites some values and attribute names while deserializing.
     /// </summary>
-    public class myreader : XmlTextReader
+    public class RewritingXmlReader : XmlTextReader
     {
         private string rootel = "";
-        public myreader(string rootelement, StringReader strreader) : base(strreader) {
+        public RewritingXmlReader(string rootelement, StringReader strreader) : base(strreader) {
             rootel = rootelement;
         }
         public override string Value
@@ -160,8 +160,7 @@ namespace renrono.QuickBooksDataExporter
                     {
                         case "true":
                         case "false":
-                            bool y = false;
-                            if (Boolean.TryParse(base.Value, out y) == false)
+                            if (Boolean.TryParse(base.Value, out _) == false)
                             {
                                 return "NA";
                             }
