@@ -66,14 +66,14 @@ namespace renrono.QuickBooksDataExporter.Lib
             // A result counts as a success only when its status message is exactly "Status OK";
             // every other result is recorded in Messages as "severity: message".
             int Success = 0;
-            int Messed = 0;
+            int Failed = 0;
             foreach (ResultType r in Results)
             {
                 if (r.Success)
                     Success++;
                 else
                 {
-                    Messed++;
+                    Failed++;
                     Messages.Add(r.statusSeverity + ": " + r.statusMessage);
                 }
             }
@@ -82,7 +82,7 @@ namespace renrono.QuickBooksDataExporter.Lib
             // failed.
             if (Reply == null)
                 Status = StatusOK.Failure;
-            else if (Messed == 0)
+            else if (Failed == 0)
                 Status = StatusOK.Success;
             else if (Success == 0)
                 Status = StatusOK.Failure;
@@ -124,9 +124,7 @@ namespace renrono.QuickBooksDataExporter.Lib
             System.Xml.Serialization.XmlSerializer s = new System.Xml.Serialization.XmlSerializer(Result.GetType());
             s.Serialize(writer, Result);
 
-            string xmlString = null;
-            xmlString = x.ToString();
-            GetProperties(xmlString);
+            GetProperties(x.ToString());
         }
 
         public int statusCode { get; private set; }
