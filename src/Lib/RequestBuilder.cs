@@ -244,7 +244,7 @@ namespace renrono.QuickBooksDataExporter.Lib
         /// </summary>
         public static QBXML ReceivePaymentQueryStartRq()
         {
-            ReceivePaymentQueryRqType customerQ = new ReceivePaymentQueryRqType()
+            ReceivePaymentQueryRqType receivePaymentQ = new ReceivePaymentQueryRqType()
                 {
                     requestID = RequestID.ToString(),
                     IncludeLineItems = "true",
@@ -258,10 +258,10 @@ namespace renrono.QuickBooksDataExporter.Lib
             items[0] = IteratorMax;
             itemTypes[0] = ItemsChoiceType77.MaxReturned;
 
-            customerQ.Items = items;
-            customerQ.ItemsElementName = itemTypes;
+            receivePaymentQ.Items = items;
+            receivePaymentQ.ItemsElementName = itemTypes;
 
-            QBXML rtnQBXML = BuildRequestMessage(new object[] { customerQ }, QBXMLMsgsRqOnError.continueOnError);
+            QBXML rtnQBXML = BuildRequestMessage(new object[] { receivePaymentQ }, QBXMLMsgsRqOnError.continueOnError);
 
             return rtnQBXML;
         }
@@ -271,7 +271,7 @@ namespace renrono.QuickBooksDataExporter.Lib
         /// </summary>
         public static QBXML ReceivePaymentQueryContinueRq(string iteratorId)
         {
-            ReceivePaymentQueryRqType customerQ = new ReceivePaymentQueryRqType()
+            ReceivePaymentQueryRqType receivePaymentQ = new ReceivePaymentQueryRqType()
                 {
                     requestID = RequestID.ToString(),
                     IncludeLineItems = "true",
@@ -286,10 +286,10 @@ namespace renrono.QuickBooksDataExporter.Lib
             items[0] = IteratorMax;
             itemTypes[0] = ItemsChoiceType77.MaxReturned;
                 
-            customerQ.Items = items;
-            customerQ.ItemsElementName = itemTypes;
+            receivePaymentQ.Items = items;
+            receivePaymentQ.ItemsElementName = itemTypes;
 
-            QBXML rtnQBXML = BuildRequestMessage(new object[] { customerQ }, QBXMLMsgsRqOnError.continueOnError);
+            QBXML rtnQBXML = BuildRequestMessage(new object[] { receivePaymentQ }, QBXMLMsgsRqOnError.continueOnError);
 
             return rtnQBXML;
         } 
