@@ -5,7 +5,7 @@ namespace renrono.QuickBooksDataExporter.Lib
     /// <summary>
     /// Defines a QB Invoice.
     /// </summary>
-    /// <see cref="QuickBooksObjectBase"/>
+    /// <see cref="QuickBooksObjectWithItemsBase"/>
     public class Invoice : QuickBooksObjectWithItemsBase
     {
         public Invoice(QuickBooksIntegration openBook, Logger logger)
@@ -60,10 +60,10 @@ namespace renrono.QuickBooksDataExporter.Lib
         /// <summary>
         /// Iterates through the QB data set and saves it in a Dictionary.
         /// </summary>
-        private static void ExtractRecords(InvoiceQueryRsType cq, Dictionary<string, object> records)
+        private static void ExtractRecords(InvoiceQueryRsType invoiceQ, Dictionary<string, object> records)
         {
             // Throws if a page has no InvoiceRet array.
-            foreach (InvoiceRet rec in cq.InvoiceRet)
+            foreach (InvoiceRet rec in invoiceQ.InvoiceRet)
             {
                 if (!records.ContainsKey(rec.TxnID))
                     records.Add(rec.TxnID, rec);
